@@ -1,7 +1,7 @@
 using LandeVio.Common;
 using LandeVio.SubControl;
-using DSDSoft.Protocol.Test.IParser;
-using DSDSoft.Protocol.Test.IParser.Common;
+using MinoNex.Protocol.Test.IParser;
+using MinoNex.Protocol.Test.IParser.Common;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -45,23 +45,23 @@ namespace LandeVio.English {
         }
 
         private void InitRoleDropList() {
-            List<DSDListItem> list = new List<DSDListItem>();
-            list.Add(new DSDListItem("Slave=0", "0"));
-            list.Add(new DSDListItem("Master=1", "1"));
+            List<EVDAZAListItem> list = new List<EVDAZAListItem>();
+            list.Add(new EVDAZAListItem("Slave=0", "0"));
+            list.Add(new EVDAZAListItem("Master=1", "1"));
             AppHelper.BindCombox(drpWorkRole, list, "Value", "Text");
         }
 
         private void InitBandRateDropList() {
-            List<DSDListItem> list = new List<DSDListItem>();
-            list.Add(new DSDListItem("2400", 2400));
-            list.Add(new DSDListItem("4800", 4800));
-            list.Add(new DSDListItem("9600", 9600));
-            list.Add(new DSDListItem("19200", 19200));
-            list.Add(new DSDListItem("38400", 38400));
-            list.Add(new DSDListItem("57600", 57600));
-            list.Add(new DSDListItem("115200", 115200));
-            list.Add(new DSDListItem("230400", 230400));
-            list.Add(new DSDListItem("460800", 460800));
+            List<EVDAZAListItem> list = new List<EVDAZAListItem>();
+            list.Add(new EVDAZAListItem("2400", 2400));
+            list.Add(new EVDAZAListItem("4800", 4800));
+            list.Add(new EVDAZAListItem("9600", 9600));
+            list.Add(new EVDAZAListItem("19200", 19200));
+            list.Add(new EVDAZAListItem("38400", 38400));
+            list.Add(new EVDAZAListItem("57600", 57600));
+            list.Add(new EVDAZAListItem("115200", 115200));
+            list.Add(new EVDAZAListItem("230400", 230400));
+            list.Add(new EVDAZAListItem("460800", 460800));
             AppHelper.BindCombox(drpBandRate, list, "Value", "Text");
             drpBandRate.Text = "9600";
         }

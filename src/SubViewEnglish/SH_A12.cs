@@ -1,7 +1,7 @@
 using System.UtilityEx;
 using LandeVio.Common;
 using LandeVio.SubControl;
-using EVDAZASoft.Protocol.Test.IParser.Common;
+using MinoNex.Protocol.Test.IParser.Common;
 using System;
 using System.Collections.Generic;
 using System.Data;

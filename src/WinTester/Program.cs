@@ -7,7 +7,7 @@ using LandeVio.Properties;
 using LandeVio.Common;
 using System.Threading;
 using System.Configuration;
-using LandeVio.Common.Log4;
+using static LandeVio.Common.Log4;
 using log4net.Config;
 
 namespace LandeVio

@@ -57,7 +57,7 @@ namespace LandeVio
             this.tabSHHC08 = new System.Windows.Forms.TabPage();
             this.sH_HC_081 = new LandeVio.English.SH_HC_08();
             this.tabHM10 = new System.Windows.Forms.TabPage();
-            this.hM_101 = new LandeVio.English.HM_10();
+            this.hM_101 = new LandeVio.SubControl.CTLHM10();
             this.tabSHU10SPP = new System.Windows.Forms.TabPage();
             this.hC_061 = new LandeVio.English.HC_06();
             this.tabHC05 = new System.Windows.Forms.TabPage();
@@ -495,7 +495,7 @@ namespace LandeVio
         private System.Windows.Forms.TabPage tabSHHC08;
         private English.SH_HC_08 sH_HC_081;
         private System.Windows.Forms.TabPage tabHM10;
-        private English.HM_10 hM_101;
+        private LandeVio.SubControl.CTLHM10 hM_101;
         private System.Windows.Forms.TabPage tabSHU10SPP;
         private English.HC_06 hC_061;
         private System.Windows.Forms.TabPage tabHC05;

@@ -1,4 +1,4 @@
-using LandeVio.Common.Log4;
+using static LandeVio.Common.Log4;
 using System;
 
 using System.Collections.Generic;

@@ -2,7 +2,7 @@ using LandeVio.Common;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using EVDAZASoft.Protocol.Test.IParser.Common;
+using MinoNex.Protocol.Test.IParser.Common;
 
 namespace LandeVio.English
 {

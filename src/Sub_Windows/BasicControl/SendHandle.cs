@@ -7,6 +7,7 @@ namespace LandeVio.SubControl
         String,
         ByteArray,
         Message,
+        ShowInfo,
     }
 
     public delegate void SendHander(object sender, SendEventArgs args);

@@ -1,6 +1,6 @@
 using System.Reflection;
 
-using EVDAZASoft.Protocol.Test.IParser;
+using MinoNex.Protocol.Test.IParser;
 
 namespace LandeVio.Common
 {

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using LandeVio.SubControl;
-using DSDSoft.Protocol.Test.IParser.Common;
+using MinoNex.Protocol.Test.IParser.Common;
 
 namespace LandeVio.English
 {
@@ -22,11 +22,11 @@ namespace LandeVio.English
         }
         private void InitDataType()
         {
-            List<DSDListItem> listType = new List<DSDListItem>();
+            List<EVDAZAListItem> listType = new List<EVDAZAListItem>();
 
-            listType.Add(new DSDListItem("URL", "10"));
+            listType.Add(new EVDAZAListItem("URL", "10"));
 
-            listType.Add(new DSDListItem("UUID", "00"));
+            listType.Add(new EVDAZAListItem("UUID", "00"));
 
         }
         private void btnSendAt_Click(object sender, EventArgs e)
