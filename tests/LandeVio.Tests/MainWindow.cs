@@ -131,12 +131,12 @@ namespace LandeVio.Tests
             timer.Dispose();
         }
 
-        /// <summary>Clicks the button, closes the message box it shows and returns its text.</summary>
-        public static string ClickForMessage(Control owner, string button)
+        /// <summary>Runs the action, closes the message box it shows and returns its text.</summary>
+        public static string MessageShownBy(Action click)
         {
             Type boxType = typeof(MessageBox).GetNestedType("MessageBoxForm", BindingFlags.NonPublic);
             string text = null;
-            WhileModal(() => Find<Button>(owner, button).PerformClick(), boxType, box =>
+            WhileModal(click, boxType, box =>
             {
                 text = (string)boxType.GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
                 box.Close();
@@ -148,7 +148,7 @@ namespace LandeVio.Tests
         public static void AssertRefuses(CrlBase control, string button, string message)
         {
             List<string> sent = Record(control);
-            Assert.Equal(message, ClickForMessage(control, button));
+            Assert.Equal(message, MessageShownBy(() => Find<Button>(control, button).PerformClick()));
             Assert.Empty(sent);
         }
     }
