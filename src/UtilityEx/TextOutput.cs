@@ -1,4 +1,3 @@
-using System.Linq;
 using System.Windows.Forms;
 
 namespace System.UtilityEx
@@ -33,7 +32,7 @@ namespace System.UtilityEx
             string[] lines = txtBox.Lines;
             if (lines.Length > maxLines)
             {
-                txtBox.Lines = lines.Skip(lines.Length - maxLines).ToArray();
+                txtBox.Text = string.Join(Environment.NewLine, lines, lines.Length - maxLines, maxLines);
             }
             txtBox.AppendText(info + Environment.NewLine);
         }
