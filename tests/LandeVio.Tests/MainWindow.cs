@@ -7,6 +7,7 @@ using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using LandeVio;
+using LandeVio.Common;
 using LandeVio.SubControl;
 using Xunit;
 
@@ -17,10 +18,15 @@ namespace LandeVio.Tests
     /// </summary>
     internal sealed class MainWindow : IDisposable
     {
-        public readonly frmEnglish Form = new frmEnglish();
+        public readonly frmEnglish Form;
 
-        public MainWindow()
+        /// <summary>Starts as Program.Main does, from the default settings (GPS tab as given).</summary>
+        public MainWindow(bool showGpsTab = false)
         {
+            Settings.Reset();
+            Settings["ShowGpsTab"] = showGpsTab;
+            ParserFactory.GetProcessor().SetMapFile(ProcessorTests.ShippedMap);
+            Form = new frmEnglish();
             Form.Show();
             Pump(200);
         }

@@ -17,37 +17,29 @@ namespace LandeVio.Tests
             using (StandInModule module = new StandInModule())
             using (MainWindow w = new MainWindow())
             {
-                try
-                {
-                    w.Get<ToolStripComboBox>("drpPortList").SelectedItem = StandInModule.Port;
-                    w.Get<ToolStripComboBox>("drpBandRate").SelectedItem = "9600";
-                    w.Get<ToolStripButton>("btnOpenPort").PerformClick();
-                    Assert.Equal(1, w.ConsoleCount("OPEN UART Success."));
-                    Assert.False(w.Get<ToolStripButton>("btnOpenPort").Enabled);
-                    Assert.True(w.Get<ToolStripButton>("btnStopPort").Enabled);
-                    Assert.Equal(9600, MainWindow.Settings["BautRate"]);
+                w.Get<ToolStripComboBox>("drpPortList").SelectedItem = StandInModule.Port;
+                w.Get<ToolStripComboBox>("drpBandRate").SelectedItem = "9600";
+                w.Get<ToolStripButton>("btnOpenPort").PerformClick();
+                Assert.Equal(1, w.ConsoleCount("OPEN UART Success."));
+                Assert.False(w.Get<ToolStripButton>("btnOpenPort").Enabled);
+                Assert.True(w.Get<ToolStripButton>("btnStopPort").Enabled);
+                Assert.Equal(9600, MainWindow.Settings["BautRate"]);
 
-                    MainWindow.Find<Button>(w.OpenTab("tabHM10", "hM_101"), "btnQueryBTName").PerformClick();
-                    Assert.True(MainWindow.PumpUntil(() => w.ConsoleCount("Receive:OK+NAME?") == 1, 3000), w.Console);
-                    Assert.Equal(1, w.ConsoleCount("Send:AT+NAME?"));
+                MainWindow.Find<Button>(w.OpenTab("tabHM10", "hM_101"), "btnQueryBTName").PerformClick();
+                Assert.True(MainWindow.PumpUntil(() => w.ConsoleCount("Receive:OK+NAME?") == 1, 3000), w.Console);
+                Assert.Equal(1, w.ConsoleCount("Send:AT+NAME?"));
 
-                    CrlBase at = w.OpenTab("tabPage3", "aT_Cmd1");
-                    MainWindow.SetText(at, "txtSendHexData", "4154");
-                    MainWindow.Find<Button>(at, "btnSendHexData").PerformClick();
-                    Assert.True(MainWindow.PumpUntil(() => w.ConsoleCount("Receive:OK") == 1, 3000), w.Console);
-                    Assert.Equal(1, w.ConsoleCount("Send:4154--->AT"));
-                    lock (module.Received) Assert.Equal(new[] { "41542B4E414D453F", "4154" }, module.Received);
+                CrlBase at = w.OpenTab("tabPage3", "aT_Cmd1");
+                MainWindow.SetText(at, "txtSendHexData", "4154");
+                MainWindow.Find<Button>(at, "btnSendHexData").PerformClick();
+                Assert.True(MainWindow.PumpUntil(() => w.ConsoleCount("Receive:OK") == 1, 3000), w.Console);
+                Assert.Equal(1, w.ConsoleCount("Send:4154--->AT"));
+                lock (module.Received) Assert.Equal(new[] { "41542B4E414D453F", "4154" }, module.Received);
 
-                    w.Get<ToolStripButton>("btnStopPort").PerformClick();
-                    Assert.Equal(1, w.ConsoleCount("UART Closed"));
-                    Assert.True(w.Get<ToolStripButton>("btnOpenPort").Enabled);
-                    Assert.False(w.Get<ToolStripButton>("btnStopPort").Enabled);
-                }
-                finally
-                {
-                    MainWindow.Settings["BautRate"] = 115200;
-                    MainWindow.Settings.Save();
-                }
+                w.Get<ToolStripButton>("btnStopPort").PerformClick();
+                Assert.Equal(1, w.ConsoleCount("UART Closed"));
+                Assert.True(w.Get<ToolStripButton>("btnOpenPort").Enabled);
+                Assert.False(w.Get<ToolStripButton>("btnStopPort").Enabled);
             }
         }
 

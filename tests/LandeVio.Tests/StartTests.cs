@@ -45,7 +45,7 @@ namespace LandeVio.Tests
                 Assert.Equal(SerialPort.GetPortNames(), w.Get<ToolStripComboBox>("drpPortList").Items.Cast<string>());
                 ToolStripComboBox baud = w.Get<ToolStripComboBox>("drpBandRate");
                 Assert.Equal(12, baud.Items.Count);
-                Assert.Equal(MainWindow.Settings["BautRate"].ToString(), baud.SelectedItem);
+                Assert.Equal("115200", baud.SelectedItem);
                 Assert.False(w.Get<ToolStripButton>("btnStopPort").Enabled);
             }
         }

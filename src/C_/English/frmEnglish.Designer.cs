@@ -64,6 +64,26 @@ namespace LandeVio
             this.hC_051 = new LandeVio.English.HC_05();
             this.tabSHA11V2 = new System.Windows.Forms.TabPage();
             this.sH_A11_V21 = new LandeVio.English.SH_A11_V2();
+            this.tabSHHC06 = new System.Windows.Forms.TabPage();
+            this.ctlSHHC061 = new LandeVio.SubControl.CtlSHHC06();
+            this.tabSHH4 = new System.Windows.Forms.TabPage();
+            this.ctlSHH41 = new LandeVio.SubControl.CTLSHH4();
+            this.tabSHH3 = new System.Windows.Forms.TabPage();
+            this.ctlSHH31 = new LandeVio.SubControl.CtlSHH3();
+            this.tabGps = new System.Windows.Forms.TabPage();
+            this.ctlGYGps1 = new LandeVio.SubControl.CtlGYGps();
+            this.tabDebug = new System.Windows.Forms.TabPage();
+            this.ctlFirst1 = new LandeVio.SubControl.CtlFirst();
+            this.tabEEProm = new System.Windows.Forms.TabPage();
+            this.ctlEEProm1 = new LandeVio.SubControl.CtlEEProm();
+            this.tabFlash = new System.Windows.Forms.TabPage();
+            this.ctlFlash1 = new LandeVio.SubControl.CtlFlash();
+            this.tabSms = new System.Windows.Forms.TabPage();
+            this.ctlSms1 = new LandeVio.SubControl.CtlSms();
+            this.tabDataChn = new System.Windows.Forms.TabPage();
+            this.ctlDataChn1 = new LandeVio.SubControl.CtlDataChn();
+            this.tabPhone = new System.Windows.Forms.TabPage();
+            this.ctlPhone1 = new LandeVio.SubControl.CtlPhone();
             this.txtMain = new System.Windows.Forms.TextBox();
             this.toolStrip1.SuspendLayout();
             this.statusStrip1.SuspendLayout();
@@ -81,6 +101,16 @@ namespace LandeVio
             this.tabSHU10SPP.SuspendLayout();
             this.tabHC05.SuspendLayout();
             this.tabSHA11V2.SuspendLayout();
+            this.tabSHHC06.SuspendLayout();
+            this.tabSHH4.SuspendLayout();
+            this.tabSHH3.SuspendLayout();
+            this.tabGps.SuspendLayout();
+            this.tabDebug.SuspendLayout();
+            this.tabEEProm.SuspendLayout();
+            this.tabFlash.SuspendLayout();
+            this.tabSms.SuspendLayout();
+            this.tabDataChn.SuspendLayout();
+            this.tabPhone.SuspendLayout();
             this.SuspendLayout();
             // 
             // toolStrip1
@@ -239,6 +269,16 @@ namespace LandeVio
             this.tabControl1.Controls.Add(this.tabSHU10SPP);
             this.tabControl1.Controls.Add(this.tabHC05);
             this.tabControl1.Controls.Add(this.tabSHA11V2);
+            this.tabControl1.Controls.Add(this.tabSHHC06);
+            this.tabControl1.Controls.Add(this.tabSHH4);
+            this.tabControl1.Controls.Add(this.tabSHH3);
+            this.tabControl1.Controls.Add(this.tabGps);
+            this.tabControl1.Controls.Add(this.tabDebug);
+            this.tabControl1.Controls.Add(this.tabEEProm);
+            this.tabControl1.Controls.Add(this.tabFlash);
+            this.tabControl1.Controls.Add(this.tabSms);
+            this.tabControl1.Controls.Add(this.tabDataChn);
+            this.tabControl1.Controls.Add(this.tabPhone);
             this.tabControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabControl1.Location = new System.Drawing.Point(0, 0);
             this.tabControl1.Margin = new System.Windows.Forms.Padding(2);
@@ -423,6 +463,186 @@ namespace LandeVio
             this.sH_A11_V21.TabIndex = 0;
             this.sH_A11_V21.Load += new System.EventHandler(this.sH_A11_V21_Load);
             // 
+            // tabSHHC06
+            // 
+            this.tabSHHC06.Controls.Add(this.ctlSHHC061);
+            this.tabSHHC06.Location = new System.Drawing.Point(4, 22);
+            this.tabSHHC06.Name = "tabSHHC06";
+            this.tabSHHC06.Padding = new System.Windows.Forms.Padding(3);
+            this.tabSHHC06.Size = new System.Drawing.Size(907, 328);
+            this.tabSHHC06.TabIndex = 9;
+            this.tabSHHC06.Text = "SH-HC-06";
+            this.tabSHHC06.UseVisualStyleBackColor = true;
+            // 
+            // ctlSHHC061
+            // 
+            this.ctlSHHC061.Location = new System.Drawing.Point(3, 6);
+            this.ctlSHHC061.Name = "ctlSHHC061";
+            this.ctlSHHC061.Size = new System.Drawing.Size(703, 265);
+            this.ctlSHHC061.TabIndex = 0;
+            // 
+            // tabSHH4
+            // 
+            this.tabSHH4.Controls.Add(this.ctlSHH41);
+            this.tabSHH4.Location = new System.Drawing.Point(4, 22);
+            this.tabSHH4.Name = "tabSHH4";
+            this.tabSHH4.Padding = new System.Windows.Forms.Padding(3);
+            this.tabSHH4.Size = new System.Drawing.Size(907, 328);
+            this.tabSHH4.TabIndex = 10;
+            this.tabSHH4.Text = "SH-H4";
+            this.tabSHH4.UseVisualStyleBackColor = true;
+            // 
+            // ctlSHH41
+            // 
+            this.ctlSHH41.Location = new System.Drawing.Point(3, 6);
+            this.ctlSHH41.Name = "ctlSHH41";
+            this.ctlSHH41.Size = new System.Drawing.Size(679, 241);
+            this.ctlSHH41.TabIndex = 0;
+            // 
+            // tabSHH3
+            // 
+            this.tabSHH3.Controls.Add(this.ctlSHH31);
+            this.tabSHH3.Location = new System.Drawing.Point(4, 22);
+            this.tabSHH3.Name = "tabSHH3";
+            this.tabSHH3.Padding = new System.Windows.Forms.Padding(3);
+            this.tabSHH3.Size = new System.Drawing.Size(907, 328);
+            this.tabSHH3.TabIndex = 11;
+            this.tabSHH3.Text = "SH-H3";
+            this.tabSHH3.UseVisualStyleBackColor = true;
+            // 
+            // ctlSHH31
+            // 
+            this.ctlSHH31.Location = new System.Drawing.Point(3, 6);
+            this.ctlSHH31.Name = "ctlSHH31";
+            this.ctlSHH31.Size = new System.Drawing.Size(722, 262);
+            this.ctlSHH31.TabIndex = 0;
+            // 
+            // tabGps
+            // 
+            this.tabGps.Controls.Add(this.ctlGYGps1);
+            this.tabGps.Location = new System.Drawing.Point(4, 22);
+            this.tabGps.Name = "tabGps";
+            this.tabGps.Padding = new System.Windows.Forms.Padding(3);
+            this.tabGps.Size = new System.Drawing.Size(907, 328);
+            this.tabGps.TabIndex = 12;
+            this.tabGps.Text = "GPS";
+            this.tabGps.UseVisualStyleBackColor = true;
+            // 
+            // ctlGYGps1
+            // 
+            this.ctlGYGps1.Location = new System.Drawing.Point(3, 6);
+            this.ctlGYGps1.Name = "ctlGYGps1";
+            this.ctlGYGps1.Size = new System.Drawing.Size(667, 217);
+            this.ctlGYGps1.TabIndex = 0;
+            // 
+            // tabDebug
+            // 
+            this.tabDebug.Controls.Add(this.ctlFirst1);
+            this.tabDebug.Location = new System.Drawing.Point(4, 22);
+            this.tabDebug.Name = "tabDebug";
+            this.tabDebug.Padding = new System.Windows.Forms.Padding(3);
+            this.tabDebug.Size = new System.Drawing.Size(907, 328);
+            this.tabDebug.TabIndex = 13;
+            this.tabDebug.Text = "Debug";
+            this.tabDebug.UseVisualStyleBackColor = true;
+            // 
+            // ctlFirst1
+            // 
+            this.ctlFirst1.Location = new System.Drawing.Point(3, 6);
+            this.ctlFirst1.Name = "ctlFirst1";
+            this.ctlFirst1.Size = new System.Drawing.Size(875, 278);
+            this.ctlFirst1.TabIndex = 0;
+            // 
+            // tabEEProm
+            // 
+            this.tabEEProm.Controls.Add(this.ctlEEProm1);
+            this.tabEEProm.Location = new System.Drawing.Point(4, 22);
+            this.tabEEProm.Name = "tabEEProm";
+            this.tabEEProm.Padding = new System.Windows.Forms.Padding(3);
+            this.tabEEProm.Size = new System.Drawing.Size(907, 328);
+            this.tabEEProm.TabIndex = 14;
+            this.tabEEProm.Text = "EEPROM";
+            this.tabEEProm.UseVisualStyleBackColor = true;
+            // 
+            // ctlEEProm1
+            // 
+            this.ctlEEProm1.Location = new System.Drawing.Point(3, 6);
+            this.ctlEEProm1.Name = "ctlEEProm1";
+            this.ctlEEProm1.Size = new System.Drawing.Size(803, 267);
+            this.ctlEEProm1.TabIndex = 0;
+            // 
+            // tabFlash
+            // 
+            this.tabFlash.Controls.Add(this.ctlFlash1);
+            this.tabFlash.Location = new System.Drawing.Point(4, 22);
+            this.tabFlash.Name = "tabFlash";
+            this.tabFlash.Padding = new System.Windows.Forms.Padding(3);
+            this.tabFlash.Size = new System.Drawing.Size(907, 328);
+            this.tabFlash.TabIndex = 15;
+            this.tabFlash.Text = "Flash";
+            this.tabFlash.UseVisualStyleBackColor = true;
+            // 
+            // ctlFlash1
+            // 
+            this.ctlFlash1.Location = new System.Drawing.Point(3, 6);
+            this.ctlFlash1.Name = "ctlFlash1";
+            this.ctlFlash1.Size = new System.Drawing.Size(798, 272);
+            this.ctlFlash1.TabIndex = 0;
+            // 
+            // tabSms
+            // 
+            this.tabSms.Controls.Add(this.ctlSms1);
+            this.tabSms.Location = new System.Drawing.Point(4, 22);
+            this.tabSms.Name = "tabSms";
+            this.tabSms.Padding = new System.Windows.Forms.Padding(3);
+            this.tabSms.Size = new System.Drawing.Size(907, 328);
+            this.tabSms.TabIndex = 16;
+            this.tabSms.Text = "SMS";
+            this.tabSms.UseVisualStyleBackColor = true;
+            // 
+            // ctlSms1
+            // 
+            this.ctlSms1.Location = new System.Drawing.Point(3, 6);
+            this.ctlSms1.Name = "ctlSms1";
+            this.ctlSms1.Size = new System.Drawing.Size(664, 237);
+            this.ctlSms1.TabIndex = 0;
+            // 
+            // tabDataChn
+            // 
+            this.tabDataChn.Controls.Add(this.ctlDataChn1);
+            this.tabDataChn.Location = new System.Drawing.Point(4, 22);
+            this.tabDataChn.Name = "tabDataChn";
+            this.tabDataChn.Padding = new System.Windows.Forms.Padding(3);
+            this.tabDataChn.Size = new System.Drawing.Size(907, 328);
+            this.tabDataChn.TabIndex = 17;
+            this.tabDataChn.Text = "Data Channel";
+            this.tabDataChn.UseVisualStyleBackColor = true;
+            // 
+            // ctlDataChn1
+            // 
+            this.ctlDataChn1.Location = new System.Drawing.Point(3, 6);
+            this.ctlDataChn1.Name = "ctlDataChn1";
+            this.ctlDataChn1.Size = new System.Drawing.Size(725, 205);
+            this.ctlDataChn1.TabIndex = 0;
+            // 
+            // tabPhone
+            // 
+            this.tabPhone.Controls.Add(this.ctlPhone1);
+            this.tabPhone.Location = new System.Drawing.Point(4, 22);
+            this.tabPhone.Name = "tabPhone";
+            this.tabPhone.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPhone.Size = new System.Drawing.Size(907, 328);
+            this.tabPhone.TabIndex = 18;
+            this.tabPhone.Text = "Phone";
+            this.tabPhone.UseVisualStyleBackColor = true;
+            // 
+            // ctlPhone1
+            // 
+            this.ctlPhone1.Location = new System.Drawing.Point(3, 6);
+            this.ctlPhone1.Name = "ctlPhone1";
+            this.ctlPhone1.Size = new System.Drawing.Size(529, 150);
+            this.ctlPhone1.TabIndex = 0;
+            // 
             // txtMain
             // 
             this.txtMain.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -469,6 +689,16 @@ namespace LandeVio
             this.tabSHU10SPP.ResumeLayout(false);
             this.tabHC05.ResumeLayout(false);
             this.tabSHA11V2.ResumeLayout(false);
+            this.tabSHHC06.ResumeLayout(false);
+            this.tabSHH4.ResumeLayout(false);
+            this.tabSHH3.ResumeLayout(false);
+            this.tabGps.ResumeLayout(false);
+            this.tabDebug.ResumeLayout(false);
+            this.tabEEProm.ResumeLayout(false);
+            this.tabFlash.ResumeLayout(false);
+            this.tabSms.ResumeLayout(false);
+            this.tabDataChn.ResumeLayout(false);
+            this.tabPhone.ResumeLayout(false);
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -512,6 +742,26 @@ namespace LandeVio
         private English.AT_Cmd aT_Cmd1;
         private System.Windows.Forms.TabPage tabSHA11V2;
         private English.SH_A11_V2 sH_A11_V21;
+        private System.Windows.Forms.TabPage tabSHHC06;
+        private LandeVio.SubControl.CtlSHHC06 ctlSHHC061;
+        private System.Windows.Forms.TabPage tabSHH4;
+        private LandeVio.SubControl.CTLSHH4 ctlSHH41;
+        private System.Windows.Forms.TabPage tabSHH3;
+        private LandeVio.SubControl.CtlSHH3 ctlSHH31;
+        private System.Windows.Forms.TabPage tabGps;
+        private LandeVio.SubControl.CtlGYGps ctlGYGps1;
+        private System.Windows.Forms.TabPage tabDebug;
+        private LandeVio.SubControl.CtlFirst ctlFirst1;
+        private System.Windows.Forms.TabPage tabEEProm;
+        private LandeVio.SubControl.CtlEEProm ctlEEProm1;
+        private System.Windows.Forms.TabPage tabFlash;
+        private LandeVio.SubControl.CtlFlash ctlFlash1;
+        private System.Windows.Forms.TabPage tabSms;
+        private LandeVio.SubControl.CtlSms ctlSms1;
+        private System.Windows.Forms.TabPage tabDataChn;
+        private LandeVio.SubControl.CtlDataChn ctlDataChn1;
+        private System.Windows.Forms.TabPage tabPhone;
+        private LandeVio.SubControl.CtlPhone ctlPhone1;
         public LandeVio.SubControl.SendHander sH_A11_V21_OnSendData { get; set; }
     }
 }

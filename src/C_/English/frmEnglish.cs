@@ -60,6 +60,21 @@ namespace LandeVio
             hC_051.OnSendData += hC_051_OnSendData;
             aT_Cmd1.OnSendData += command_OnSendData;
             sH_A11_V21.OnSendData += command_OnSendData;
+            ctlSHHC061.OnSendData += command_OnSendData;
+            ctlSHH41.OnSendData += command_OnSendData;
+            ctlSHH31.OnSendData += command_OnSendData;
+            ctlGYGps1.OnSendData += command_OnSendData;
+            ctlFirst1.OnSendData += command_OnSendData;
+            ctlEEProm1.OnSendData += command_OnSendData;
+            ctlFlash1.OnSendData += command_OnSendData;
+            ctlSms1.OnSendData += command_OnSendData;
+            ctlDataChn1.OnSendData += command_OnSendData;
+            ctlPhone1.OnSendData += command_OnSendData;
+
+            if (!Properties.Settings.Default.ShowGpsTab)
+            {
+                tabControl1.TabPages.Remove(tabGps);
+            }
         }
 
         void command_OnSendData(object sender, SendEventArgs args)
@@ -106,6 +121,10 @@ namespace LandeVio
 
         private void SendDataByArgs(SendEventArgs args)
         {
+            if (!string.IsNullOrEmpty(args.ParamInfo) && txtMain.Lines.Length > Convert.ToInt32(args.ParamInfo))
+            {
+                txtConsole.Clear();
+            }
             if (args.DataType == SendDataType.ByteArray)
             {
                 SendMyData(args.SendData, true);
@@ -113,6 +132,10 @@ namespace LandeVio
             else if (args.DataType == SendDataType.String)
             {
                 SendMyData(args.SendStr);
+            }
+            else if (args.DataType == SendDataType.ShowInfo)
+            {
+                txtConsole.WriteInfo(args.SendStr);
             }
         }
 
