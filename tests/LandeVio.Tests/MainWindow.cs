@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Configuration;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Text;
@@ -20,10 +21,14 @@ namespace LandeVio.Tests
     {
         public readonly frmEnglish Form;
 
-        /// <summary>Starts as Program.Main does, from the default settings (GPS tab as given).</summary>
+        /// <summary>Starts as Program.Main does, with no saved settings (GPS tab as given).</summary>
         public MainWindow(bool showGpsTab = false)
         {
-            Settings.Reset();
+            foreach (string config in Directory.GetFiles(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "user.config", SearchOption.AllDirectories).Where(f => f.Contains("LandeVio.Tests")))
+            {
+                File.Delete(config);
+            }
+            Settings.Reload();
             Settings["ShowGpsTab"] = showGpsTab;
             ParserFactory.GetProcessor().SetMapFile(ProcessorTests.ShippedMap);
             Form = new frmEnglish();

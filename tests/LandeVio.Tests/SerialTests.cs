@@ -23,7 +23,9 @@ namespace LandeVio.Tests
                 Assert.Equal(1, w.ConsoleCount("OPEN UART Success."));
                 Assert.False(w.Get<ToolStripButton>("btnOpenPort").Enabled);
                 Assert.True(w.Get<ToolStripButton>("btnStopPort").Enabled);
+                MainWindow.Settings.Reload();
                 Assert.Equal(9600, MainWindow.Settings["BautRate"]);
+                Assert.Equal("ObreNex", MainWindow.Settings["BTName1"]);
 
                 MainWindow.Find<Button>(w.OpenTab("tabHM10", "hM_101"), "btnQueryBTName").PerformClick();
                 Assert.True(MainWindow.PumpUntil(() => w.ConsoleCount("Receive:OK+NAME?") == 1, 3000), w.Console);
