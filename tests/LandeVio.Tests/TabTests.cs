@@ -13,6 +13,25 @@ namespace LandeVio.Tests
     {
         static readonly string NL = Environment.NewLine;
 
+        /// <summary>The iBeacon UUID, Major, Minor and measured power buttons SH-A10 and HM-10 share, with their default fields.</summary>
+        static readonly string[] IBeaconUuidMajorMinor =
+        {
+            "btnSetiBeaconUUID0", "AT+IBE074278BDA",
+            "btnQueryiBeaconUUID0", "AT+IBE0?",
+            "btnSetiBeaconUUID1", "AT+IBE1B6444520",
+            "btnQueryiBeaconUUID1", "AT+IBE1?",
+            "btnSetiBeaconUUID2", "AT+IBE28F0C720E",
+            "btnQueryiBeaconUUID2", "AT+IBE2?",
+            "btnSetiBeaconUUID3", "AT+IBE3AF059935",
+            "btnQueryiBeaconUUID3", "AT+IBE3?",
+            "btnSetMajor", "AT+MARJ0xFFE0",
+            "btnQueryMajor", "AT+MARJ?",
+            "btnsetMinor", "AT+MINO0xFFE1",
+            "btnQueryMinor", "AT+MINO?",
+            "btnSetMeasuredPower", "AT+MEAC5",
+            "btnQueryMeasuredPower", "AT+MEA??"
+        };
+
         [Fact]
         public void AtCommandTabSendsAsciiUpperCasedAndHexAsBytes()
         {
@@ -36,6 +55,7 @@ namespace LandeVio.Tests
             using (MainWindow w = new MainWindow())
             {
                 CrlBase ctl = w.OpenTab("tabPage1", "ctlSH_A10_A");
+                w.AssertSends(ctl, IBeaconUuidMajorMinor);
                 w.AssertSends(ctl,
                     "btnSendAt", "AT",
                     "btnQueryBTName", "AT+NAME?",
@@ -44,20 +64,6 @@ namespace LandeVio.Tests
                     "btnQueryTransPower", "AT+POWE?",
                     "btnSettingSpan", "AT+ADVI0",
                     "btnQuerySpan", "AT+ADVI?",
-                    "btnSetiBeaconUUID0", "AT+IBE074278BDA",
-                    "btnQueryiBeaconUUID0", "AT+IBE0?",
-                    "btnSetiBeaconUUID1", "AT+IBE1B6444520",
-                    "btnQueryiBeaconUUID1", "AT+IBE1?",
-                    "btnSetiBeaconUUID2", "AT+IBE28F0C720E",
-                    "btnQueryiBeaconUUID2", "AT+IBE2?",
-                    "btnSetiBeaconUUID3", "AT+IBE3AF059935",
-                    "btnQueryiBeaconUUID3", "AT+IBE3?",
-                    "btnSetMajor", "AT+MARJ0xFFE0",
-                    "btnQueryMajor", "AT+MARJ?",
-                    "btnsetMinor", "AT+MINO0xFFE1",
-                    "btnQueryMinor", "AT+MINO?",
-                    "btnSetMeasuredPower", "AT+MEAC5",
-                    "btnQueryMeasuredPower", "AT+MEA??",
                     "btnEnableiBeacon", "AT+IBEA1",
                     "btnDisableiBeacon", "AT+IBEA0");
 
@@ -144,6 +150,7 @@ namespace LandeVio.Tests
             {
                 CrlBase ctl = w.OpenTab("tabHM10", "hM_101");
                 MainWindow.Find<ComboBox>(ctl, "drpBandRate").SelectedIndex = 4;
+                w.AssertSends(ctl, IBeaconUuidMajorMinor);
                 w.AssertSends(ctl,
                     "btnSendAt", "AT",
                     "btnWriteBlueName", "AT+NAMEGALTAZA HM-10",
@@ -156,20 +163,6 @@ namespace LandeVio.Tests
                     "btnQueryiBeacon", "AT+IBEA?",
                     "btnSettingSpan", "AT+ADVI5",
                     "btnQuerySpan", "AT+ADVI?",
-                    "btnSetiBeaconUUID0", "AT+IBE074278BDA",
-                    "btnQueryiBeaconUUID0", "AT+IBE0?",
-                    "btnSetiBeaconUUID1", "AT+IBE1B6444520",
-                    "btnQueryiBeaconUUID1", "AT+IBE1?",
-                    "btnSetiBeaconUUID2", "AT+IBE28F0C720E",
-                    "btnQueryiBeaconUUID2", "AT+IBE2?",
-                    "btnSetiBeaconUUID3", "AT+IBE3AF059935",
-                    "btnQueryiBeaconUUID3", "AT+IBE3?",
-                    "btnSetMajor", "AT+MARJ0xFFE0",
-                    "btnQueryMajor", "AT+MARJ?",
-                    "btnsetMinor", "AT+MINO0xFFE1",
-                    "btnQueryMinor", "AT+MINO?",
-                    "btnSetMeasuredPower", "AT+MEAC5",
-                    "btnQueryMeasuredPower", "AT+MEA??",
                     "btnSetWorkModel", "AT+ROLE0",
                     "btnQueryWorkModel", "AT+ROLE?",
                     "button2", "AT+RENEW",
