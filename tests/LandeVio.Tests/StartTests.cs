@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Drawing;
 using System.Diagnostics;
 using System.IO;
 using System.IO.Ports;
@@ -48,6 +50,31 @@ namespace LandeVio.Tests
                 Assert.Equal("115200", baud.SelectedItem);
                 Assert.False(w.Get<ToolStripButton>("btnStopPort").Enabled);
             }
+        }
+
+        [Fact]
+        public void EveryTabShowsAllItsButtonsAtDefaultSize()
+        {
+            using (MainWindow w = new MainWindow(showGpsTab: true))
+            {
+                foreach (TabPage page in w.Get<TabControl>("tabControl1").TabPages)
+                {
+                    w.Get<TabControl>("tabControl1").SelectedTab = page;
+                    MainWindow.Pump(100);
+                    Control ctl = page.Controls.Cast<Control>().Single();
+                    Assert.True(page.ClientRectangle.Contains(ctl.Bounds), page.Text + ": " + ctl.Bounds + " outside " + page.ClientRectangle);
+                    foreach (Button button in Descendants(ctl).OfType<Button>().Where(b => b.Visible))
+                    {
+                        Rectangle bounds = ctl.RectangleToClient(button.RectangleToScreen(button.ClientRectangle));
+                        Assert.True(ctl.ClientRectangle.Contains(bounds), page.Text + ": " + button.Name + " " + bounds + " outside " + ctl.ClientRectangle);
+                    }
+                }
+            }
+        }
+
+        static IEnumerable<Control> Descendants(Control owner)
+        {
+            return owner.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Descendants(c)));
         }
 
         [Fact]

@@ -300,6 +300,7 @@ namespace LandeVio
             // 
             // aT_Cmd1
             // 
+            this.aT_Cmd1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.aT_Cmd1.Location = new System.Drawing.Point(3, 6);
             this.aT_Cmd1.Name = "aT_Cmd1";
             this.aT_Cmd1.Size = new System.Drawing.Size(847, 303);
@@ -319,6 +320,7 @@ namespace LandeVio
             // 
             // ctlSH_A10_A
             // 
+            this.ctlSH_A10_A.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ctlSH_A10_A.Location = new System.Drawing.Point(-3, 0);
             this.ctlSH_A10_A.Margin = new System.Windows.Forms.Padding(2);
             this.ctlSH_A10_A.Name = "ctlSH_A10_A";
@@ -339,6 +341,7 @@ namespace LandeVio
             // 
             // sH_A111
             // 
+            this.sH_A111.Dock = System.Windows.Forms.DockStyle.Fill;
             this.sH_A111.Location = new System.Drawing.Point(2, 5);
             this.sH_A111.Margin = new System.Windows.Forms.Padding(2);
             this.sH_A111.Name = "sH_A111";
@@ -360,6 +363,7 @@ namespace LandeVio
             // 
             // sH_A121
             // 
+            this.sH_A121.Dock = System.Windows.Forms.DockStyle.Fill;
             this.sH_A121.Location = new System.Drawing.Point(6, 5);
             this.sH_A121.Margin = new System.Windows.Forms.Padding(2, 2, 2, 2);
             this.sH_A121.Name = "sH_A121";
@@ -379,6 +383,7 @@ namespace LandeVio
             // 
             // sH_HC_081
             // 
+            this.sH_HC_081.Dock = System.Windows.Forms.DockStyle.Fill;
             this.sH_HC_081.Location = new System.Drawing.Point(3, 6);
             this.sH_HC_081.Margin = new System.Windows.Forms.Padding(4);
             this.sH_HC_081.Name = "sH_HC_081";
@@ -398,6 +403,7 @@ namespace LandeVio
             // 
             // hM_101
             // 
+            this.hM_101.Dock = System.Windows.Forms.DockStyle.Fill;
             this.hM_101.Location = new System.Drawing.Point(8, 6);
             this.hM_101.Margin = new System.Windows.Forms.Padding(4);
             this.hM_101.Name = "hM_101";
@@ -417,6 +423,7 @@ namespace LandeVio
             // 
             // hC_061
             // 
+            this.hC_061.Dock = System.Windows.Forms.DockStyle.Fill;
             this.hC_061.Location = new System.Drawing.Point(6, 5);
             this.hC_061.Margin = new System.Windows.Forms.Padding(4);
             this.hC_061.Name = "hC_061";
@@ -437,6 +444,7 @@ namespace LandeVio
             // 
             // hC_051
             // 
+            this.hC_051.Dock = System.Windows.Forms.DockStyle.Fill;
             this.hC_051.Location = new System.Drawing.Point(6, 6);
             this.hC_051.Margin = new System.Windows.Forms.Padding(4);
             this.hC_051.Name = "hC_051";
@@ -456,6 +464,7 @@ namespace LandeVio
             // 
             // sH_A11_V21
             // 
+            this.sH_A11_V21.Dock = System.Windows.Forms.DockStyle.Fill;
             this.sH_A11_V21.Location = new System.Drawing.Point(7, 5);
             this.sH_A11_V21.Margin = new System.Windows.Forms.Padding(2);
             this.sH_A11_V21.Name = "sH_A11_V21";
@@ -476,6 +485,7 @@ namespace LandeVio
             // 
             // ctlSHHC061
             // 
+            this.ctlSHHC061.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ctlSHHC061.Location = new System.Drawing.Point(3, 6);
             this.ctlSHHC061.Name = "ctlSHHC061";
             this.ctlSHHC061.Size = new System.Drawing.Size(703, 265);
@@ -494,6 +504,7 @@ namespace LandeVio
             // 
             // ctlSHH41
             // 
+            this.ctlSHH41.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ctlSHH41.Location = new System.Drawing.Point(3, 6);
             this.ctlSHH41.Name = "ctlSHH41";
             this.ctlSHH41.Size = new System.Drawing.Size(679, 241);
@@ -512,6 +523,7 @@ namespace LandeVio
             // 
             // ctlSHH31
             // 
+            this.ctlSHH31.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ctlSHH31.Location = new System.Drawing.Point(3, 6);
             this.ctlSHH31.Name = "ctlSHH31";
             this.ctlSHH31.Size = new System.Drawing.Size(722, 262);
@@ -530,6 +542,7 @@ namespace LandeVio
             // 
             // ctlGYGps1
             // 
+            this.ctlGYGps1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ctlGYGps1.Location = new System.Drawing.Point(3, 6);
             this.ctlGYGps1.Name = "ctlGYGps1";
             this.ctlGYGps1.Size = new System.Drawing.Size(667, 217);
@@ -548,6 +561,7 @@ namespace LandeVio
             // 
             // ctlFirst1
             // 
+            this.ctlFirst1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ctlFirst1.Location = new System.Drawing.Point(3, 6);
             this.ctlFirst1.Name = "ctlFirst1";
             this.ctlFirst1.Size = new System.Drawing.Size(875, 278);
@@ -566,6 +580,7 @@ namespace LandeVio
             // 
             // ctlEEProm1
             // 
+            this.ctlEEProm1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ctlEEProm1.Location = new System.Drawing.Point(3, 6);
             this.ctlEEProm1.Name = "ctlEEProm1";
             this.ctlEEProm1.Size = new System.Drawing.Size(803, 267);
@@ -584,6 +599,7 @@ namespace LandeVio
             // 
             // ctlFlash1
             // 
+            this.ctlFlash1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ctlFlash1.Location = new System.Drawing.Point(3, 6);
             this.ctlFlash1.Name = "ctlFlash1";
             this.ctlFlash1.Size = new System.Drawing.Size(798, 272);
@@ -602,6 +618,7 @@ namespace LandeVio
             // 
             // ctlSms1
             // 
+            this.ctlSms1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ctlSms1.Location = new System.Drawing.Point(3, 6);
             this.ctlSms1.Name = "ctlSms1";
             this.ctlSms1.Size = new System.Drawing.Size(664, 237);
@@ -620,6 +637,7 @@ namespace LandeVio
             // 
             // ctlDataChn1
             // 
+            this.ctlDataChn1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ctlDataChn1.Location = new System.Drawing.Point(3, 6);
             this.ctlDataChn1.Name = "ctlDataChn1";
             this.ctlDataChn1.Size = new System.Drawing.Size(725, 205);
@@ -638,6 +656,7 @@ namespace LandeVio
             // 
             // ctlPhone1
             // 
+            this.ctlPhone1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ctlPhone1.Location = new System.Drawing.Point(3, 6);
             this.ctlPhone1.Name = "ctlPhone1";
             this.ctlPhone1.Size = new System.Drawing.Size(529, 150);
