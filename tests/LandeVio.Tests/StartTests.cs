@@ -59,9 +59,7 @@ namespace LandeVio.Tests
             {
                 foreach (TabPage page in w.Get<TabControl>("tabControl1").TabPages)
                 {
-                    w.Get<TabControl>("tabControl1").SelectedTab = page;
-                    MainWindow.Pump(100);
-                    Control ctl = page.Controls.Cast<Control>().Single();
+                    Control ctl = w.OpenTab(page.Name, page.Controls.Cast<Control>().Single().Name);
                     Assert.True(page.ClientRectangle.Contains(ctl.Bounds), page.Text + ": " + ctl.Bounds + " outside " + page.ClientRectangle);
                     foreach (Button button in Descendants(ctl).OfType<Button>().Where(b => b.Visible))
                     {
