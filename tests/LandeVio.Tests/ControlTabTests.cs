@@ -206,11 +206,12 @@ namespace LandeVio.Tests
                 CrlBase ctl = w.OpenTab("tabFlash", "ctlFlash1");
                 MainWindow.SetText(ctl, "txtIp", "127.0.0.1");
                 MainWindow.SetText(ctl, "txtUnitNo", "811031022");
+                MainWindow.SetText(ctl, "txtFlashWritePage", "3");
                 MainWindow.Find<Button>(ctl, "btnComputeCheckSum").PerformClick();
                 Assert.Equal("8", MainWindow.Find<TextBox>(ctl, "txtCheckValue").Text);
                 w.AssertSends(ctl,
                     "btnReadSocFlash", "*TYPE_6,5,00,8,0#",
-                    "btnWriteSocFlash", "*TYPE_6,6,00,31323334,0#",
+                    "btnWriteSocFlash", "*TYPE_6,6,00,31323334,3#",
                     "btnSetUnitNo", "*TYPE_6,3,8110310228,8110310228,0#",
                     "btnReadUnitNo", "*TYPE_6,7,0,0,0#",
                     "btnSettingIp", "*TYPE_6,4,127.0.0.1,9123,CMNET#",

@@ -101,7 +101,7 @@ namespace LandeVio.SubControl
 			pars.AddParam("6");
 			pars.AddParam(startAddress);
 			pars.AddParam(data);
-			pars.AddParam("0");
+			pars.AddParam(this.txtFlashWritePage.Text.Trim());
 			CCmdInfo cmd = ParserFactory.GetProcessor().GetEncoder(DownCmdType.TYPE_6, pars);
 			SendEventArgs e1 = new SendEventArgs(cmd.CmdData);
 			this.RaiseSendEvent(this, e1);
