@@ -100,8 +100,8 @@ namespace LandeVio.English
             }
             try
             {
-                Convert.ToInt32(major);
-                Convert.ToInt32(minor);
+                Convert.ToUInt16(major);
+                Convert.ToUInt16(minor);
             }
             catch (Exception)
             {

@@ -120,6 +120,9 @@ namespace LandeVio.Tests
 
                 MainWindow.SetText(ctl, "txtiBeaconUUID", "FDA50693A4E24FB1AFCFC6EB0764782");
                 MainWindow.AssertRefuses(ctl, "btniBeaconSet", "UUID is a 128bit field,so the length of UUID must be 32");
+                MainWindow.SetText(ctl, "txtiBeaconUUID", "FDA50693A4E24FB1AFCFC6EB07647825");
+                MainWindow.SetText(ctl, "txtiBeaconMajor", "65536");
+                MainWindow.AssertRefuses(ctl, "btniBeaconSet", "Please use decimal numbers for Major and Minor!");
             }
         }
 
