@@ -77,7 +77,7 @@ namespace LandeVio.Tests
                     "btnWriteBlueName", "AT+BDNAME=SH-H3,0\r\n",
                     "btnQueryBTName", "AT+BDNAME\r\n",
                     "btnReboot", "AT+REBOOT\r\n",
-                    "btnRestore", "AT+BDNAME\r\n",
+                    "btnRestore", "AT+RESTORE\r\n",
                     "btnQueryiBeacon", "AT+IBEACON\r\n",
                     "btnCloseibeacon", "AT+EDSEN=0\r\n",
                     "btnOpeniBeacon", "AT+EDSEN=1\r\n",

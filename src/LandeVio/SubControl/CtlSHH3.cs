@@ -248,7 +248,7 @@ namespace LandeVio.SubControl
         #region 恢复出厂设置
         private void btnRestore_Click(object sender, EventArgs e)
         {
-            string msef = "AT+BDNAME\r\n";
+            string msef = "AT+RESTORE\r\n";
             SendEventArgs se = new SendEventArgs(msef);
             RaiseSendEvent(this, se);
         }
