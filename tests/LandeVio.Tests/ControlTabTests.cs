@@ -96,6 +96,14 @@ namespace LandeVio.Tests
                 Assert.Equal(count, sent.Count);
                 Assert.Equal(new[] { "AT+BDBAUD=115200\r\n", "AT+BDNAME=SH-H3,0\r\n" }, sent.Distinct().OrderBy(c => c));
 
+                MainWindow.Find<CheckBox>(ctl, "chkAuto").Checked = true;
+                Assert.True(MainWindow.PumpUntil(() => sent.Count > count, 5000));
+                MainWindow.SetText(ctl, "txtBlueName", "");
+                Assert.Null(MainWindow.MessageShownBy(() => MainWindow.Find<CheckBox>(ctl, "chkAuto").Checked = false));
+                count = sent.Count;
+                MainWindow.Pump(1300);
+                Assert.Equal(count, sent.Count);
+
                 MainWindow.SetText(ctl, "txtPin", "12ab");
                 MainWindow.AssertRefuses(ctl, "btnSetPin", "配对密码固定为数字!");
             }

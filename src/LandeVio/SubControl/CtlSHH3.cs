@@ -153,12 +153,12 @@ namespace LandeVio.SubControl
         private void chkAuto_CheckedChanged(object sender, EventArgs e)
         {
             string blueName = txtBlueName.Text.Trim();
-            if (string.IsNullOrEmpty(blueName))
+            if (chkAuto.Checked && string.IsNullOrEmpty(blueName))
             {
                 MessageBox.Show("蓝牙名称不能为空!");
                 return;
             }
-            if (blueName.Length > 20)
+            if (chkAuto.Checked && blueName.Length > 20)
             {
                 MessageBox.Show("蓝牙名称长度请不要超过20个字符!");
                 return;
