@@ -106,6 +106,14 @@ namespace LandeVio.Tests
 
                 MainWindow.SetText(ctl, "txtPin", "12ab");
                 MainWindow.AssertRefuses(ctl, "btnSetPin", "配对密码固定为数字!");
+
+                MainWindow.SetText(ctl, "txtBlueName", "SH-H3");
+                MainWindow.Find<CheckBox>(ctl, "chkAuto").Checked = true;
+                MainWindow.Find<CheckBox>(ctl, "chkAutoSetBaud").Checked = true;
+                ctl.Dispose();
+                count = sent.Count;
+                MainWindow.Pump(1300);
+                Assert.Equal(count, sent.Count);
             }
         }
 

@@ -166,7 +166,7 @@ namespace LandeVio.SubControl
             if (chkAuto.Checked)
             {
                 int sendIntrval = 1000;
-                sendTimer = new System.Windows.Forms.Timer();
+                sendTimer = new System.Windows.Forms.Timer(components);
                 sendTimer.Interval = sendIntrval;
                 sendTimer.Tick += new EventHandler(sendTimer_Tick);
                 sendTimer.Start();
@@ -317,7 +317,7 @@ namespace LandeVio.SubControl
             if (chkAutoSetBaud.Checked)
             {
                 int sendIntrval = 1000;
-                sendBaudTime = new System.Windows.Forms.Timer();
+                sendBaudTime = new System.Windows.Forms.Timer(components);
                 sendBaudTime.Interval = sendIntrval;
                 sendBaudTime.Tick += new EventHandler(sendBaudTime_Tick);
                 sendBaudTime.Start();
@@ -365,6 +365,7 @@ namespace LandeVio.SubControl
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             this.button1 = new System.Windows.Forms.Button();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.chkHasMacDex = new System.Windows.Forms.CheckBox();
