@@ -236,6 +236,8 @@ namespace LandeVio.Tests
 
                 MainWindow.SetText(ctl, "txtUnitNo", "81103102");
                 MainWindow.AssertRefuses(ctl, "btnSetUnitNo", "设备编号为9位数字");
+                MainWindow.SetText(ctl, "txtUnitNo", "81103102a");
+                MainWindow.AssertRefuses(ctl, "btnComputeCheckSum", "设备编号为9位数字");
             }
         }
 

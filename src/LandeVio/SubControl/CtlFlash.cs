@@ -119,6 +119,11 @@ namespace LandeVio.SubControl
 			int data = 0;
 			for (int i = 0; i < 9; i++)
 			{
+				if (unitno[i] < '0' || unitno[i] > '9')
+				{
+					MessageBox.Show("设备编号为9位数字");
+					return;
+				}
 				data = Convert.ToInt32(unitno[i].ToString());
 				sum += data;
 			}
