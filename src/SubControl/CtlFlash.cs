@@ -1,6 +1,5 @@
 namespace LandeVio.SubControl
 {
-	#region 0
 	using System;
 	using System.ComponentModel;
 	using System.Drawing;
@@ -12,7 +11,6 @@ namespace LandeVio.SubControl
 	using MinoNex.Protocol.Test.Common;
 	using System.UtilityEx;
 	using LandeVio.Common;
-	#endregion
 
 	public	class CtlFlash : CrlBase
 	{
@@ -283,7 +281,6 @@ namespace LandeVio.SubControl
 			this.groupBox1.SuspendLayout();
 			this.SuspendLayout();	
 
-			#region groupBox1
 			groupBox1.Controls.Add(this.txtFlashWritePage);
 			groupBox1.Controls.Add(this.label13);
 			groupBox1.Controls.Add(this.txtFlashPage);
@@ -437,7 +434,6 @@ namespace LandeVio.SubControl
 			this.label1.Size = new Size(83, 12);
 			this.label1.TabIndex = 15;
 			this.label1.Text = "开始地址(HEX)";
-			#endregion
 
 			// label9
 			// 
