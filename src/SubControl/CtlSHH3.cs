@@ -46,8 +46,8 @@ namespace LandeVio.SubControl
 
         private void btnSendAt_Click(object sender, EventArgs e)
         {
-            string msef = "AT\r\n";
-            SendEventArgs se = new SendEventArgs(msef);
+            string cmd = "AT\r\n";
+            SendEventArgs se = new SendEventArgs(cmd);
             RaiseSendEvent(this, se);
         }
 
@@ -55,8 +55,8 @@ namespace LandeVio.SubControl
 
         private void button1_Click(object sender, EventArgs e)
         {
-            string msef = "AT+BDADDR\r\n";
-            SendEventArgs se = new SendEventArgs(msef);
+            string cmd = "AT+BDADDR\r\n";
+            SendEventArgs se = new SendEventArgs(cmd);
             RaiseSendEvent(this, se);
         }
 
@@ -86,10 +86,10 @@ namespace LandeVio.SubControl
         #region 设置蓝牙波特率
         private void btnWriteBandRate_Click(object sender, EventArgs e)
         {
-            string anaBitRate = drpBandRate.Text.ToString();
-            string msef = "AT+BDBAUD={0}\r\n";
-            msef = string.Format(msef, anaBitRate);
-            SendEventArgs se = new SendEventArgs(msef);
+            string bandRate = drpBandRate.Text.ToString();
+            string cmd = "AT+BDBAUD={0}\r\n";
+            cmd = string.Format(cmd, bandRate);
+            SendEventArgs se = new SendEventArgs(cmd);
             RaiseSendEvent(this, se);
         }
         #endregion
@@ -97,8 +97,8 @@ namespace LandeVio.SubControl
         #region 查询波特率
         private void btnQueryBand_Click(object sender, EventArgs e)
         {
-            string msef = "AT+BDBAUD\r\n";
-            SendEventArgs se = new SendEventArgs(msef);
+            string cmd = "AT+BDBAUD\r\n";
+            SendEventArgs se = new SendEventArgs(cmd);
             RaiseSendEvent(this, se);
 
         }
@@ -125,9 +125,9 @@ namespace LandeVio.SubControl
                 Properties.Settings.Default.Save();
 
 
-                string msef = "AT+BDPIN={0}\r\n";
-                msef = string.Format(msef, pin);
-                SendEventArgs se = new SendEventArgs(msef);
+                string cmd = "AT+BDPIN={0}\r\n";
+                cmd = string.Format(cmd, pin);
+                SendEventArgs se = new SendEventArgs(cmd);
                 RaiseSendEvent(this, se);
             }
             else
@@ -143,8 +143,8 @@ namespace LandeVio.SubControl
         #region 查询配对密码
         private void btnQueryPairPwd_Click(object sender, EventArgs e)
         {
-            string msef = "AT+BDPIN\r\n";
-            SendEventArgs se = new SendEventArgs(msef);
+            string cmd = "AT+BDPIN\r\n";
+            SendEventArgs se = new SendEventArgs(cmd);
             RaiseSendEvent(this, se);
         }
         #endregion
@@ -185,9 +185,9 @@ namespace LandeVio.SubControl
         private void sendTimer_Tick(object sender, EventArgs e)
         {
             string blueName = txtBlueName.Text.Trim();
-            string msef = "AT+BDNAME={0},0\r\n";
-            msef = string.Format(msef,blueName);
-            SendEventArgs se = new SendEventArgs(msef);
+            string cmd = "AT+BDNAME={0},0\r\n";
+            cmd = string.Format(cmd,blueName);
+            SendEventArgs se = new SendEventArgs(cmd);
             se.TipStr = "SHH3SETNAME";
             RaiseSendEvent(this, se);
         }
@@ -217,9 +217,9 @@ namespace LandeVio.SubControl
                 hasMacDex = "1";
             }
             
-            string msef = "AT+BDNAME={0},{1}\r\n";
-            msef = string.Format(msef, blueName, hasMacDex);
-            SendEventArgs se = new SendEventArgs(msef);
+            string cmd = "AT+BDNAME={0},{1}\r\n";
+            cmd = string.Format(cmd, blueName, hasMacDex);
+            SendEventArgs se = new SendEventArgs(cmd);
             se.TipStr = "SHH3SETNAME";
             RaiseSendEvent(this, se);
         }
@@ -228,8 +228,8 @@ namespace LandeVio.SubControl
         #region 查询蓝牙名称
         private void btnQueryBTName_Click(object sender, EventArgs e)
         {
-            string msef = "AT+BDNAME\r\n";
-            SendEventArgs se = new SendEventArgs(msef);
+            string cmd = "AT+BDNAME\r\n";
+            SendEventArgs se = new SendEventArgs(cmd);
             RaiseSendEvent(this, se);
         }
         #endregion
@@ -239,8 +239,8 @@ namespace LandeVio.SubControl
         #region 模块重启
         private void btnReboot_Click(object sender, EventArgs e)
         {
-            string msef = "AT+REBOOT\r\n";
-            SendEventArgs se = new SendEventArgs(msef);
+            string cmd = "AT+REBOOT\r\n";
+            SendEventArgs se = new SendEventArgs(cmd);
             RaiseSendEvent(this, se);
         }
         #endregion
@@ -248,8 +248,8 @@ namespace LandeVio.SubControl
         #region 恢复出厂设置
         private void btnRestore_Click(object sender, EventArgs e)
         {
-            string msef = "AT+RESTORE\r\n";
-            SendEventArgs se = new SendEventArgs(msef);
+            string cmd = "AT+RESTORE\r\n";
+            SendEventArgs se = new SendEventArgs(cmd);
             RaiseSendEvent(this, se);
         }
         #endregion
@@ -257,8 +257,8 @@ namespace LandeVio.SubControl
         #region 查询iBeacon
         private void btnQueryiBeacon_Click(object sender, EventArgs e)
         {
-            string msef = "AT+IBEACON\r\n";
-            SendEventArgs se = new SendEventArgs(msef);
+            string cmd = "AT+IBEACON\r\n";
+            SendEventArgs se = new SendEventArgs(cmd);
             RaiseSendEvent(this, se);
         }
         #endregion
@@ -266,8 +266,8 @@ namespace LandeVio.SubControl
         #region 关闭Eddystone
         private void btnCloseibeacon_Click(object sender, EventArgs e)
         {
-            string msef = "AT+EDSEN=0\r\n";
-            SendEventArgs se = new SendEventArgs(msef);
+            string cmd = "AT+EDSEN=0\r\n";
+            SendEventArgs se = new SendEventArgs(cmd);
             RaiseSendEvent(this, se);
         }
         #endregion
@@ -275,8 +275,8 @@ namespace LandeVio.SubControl
         #region 打开Eddystone
         private void btnOpeniBeacon_Click(object sender, EventArgs e)
         {
-            string msef = "AT+EDSEN=1\r\n";
-            SendEventArgs se = new SendEventArgs(msef);
+            string cmd = "AT+EDSEN=1\r\n";
+            SendEventArgs se = new SendEventArgs(cmd);
             RaiseSendEvent(this, se);
         }
         #endregion
@@ -286,8 +286,8 @@ namespace LandeVio.SubControl
         {
             string type = txtFrameType.Text.Trim();
             string data = txtFrameData.Text.Trim();
-            string msef = string.Format("AT+EDDYSTONE={0},{1}\r\n", type, data);
-            SendEventArgs se = new SendEventArgs(msef);
+            string cmd = string.Format("AT+EDDYSTONE={0},{1}\r\n", type, data);
+            SendEventArgs se = new SendEventArgs(cmd);
             RaiseSendEvent(this, se);
         }
         #endregion
@@ -295,8 +295,8 @@ namespace LandeVio.SubControl
         #region 查询EddyStone
         private void button3_Click(object sender, EventArgs e)
         {
-            string msef = "AT+EDDYSTONE\r\n";
-            SendEventArgs se = new SendEventArgs(msef);
+            string cmd = "AT+EDDYSTONE\r\n";
+            SendEventArgs se = new SendEventArgs(cmd);
             RaiseSendEvent(this, se);
         }
         #endregion
@@ -304,8 +304,8 @@ namespace LandeVio.SubControl
         #region 获取模块信息
         private void button4_Click(object sender, EventArgs e)
         {
-            string msef = "AT+VER\r\n";
-            SendEventArgs se = new SendEventArgs(msef);
+            string cmd = "AT+VER\r\n";
+            SendEventArgs se = new SendEventArgs(cmd);
             RaiseSendEvent(this, se);
         }
         #endregion
@@ -335,10 +335,10 @@ namespace LandeVio.SubControl
 
         private void sendBaudTime_Tick(object sender, EventArgs e)
         {
-            string anaBitRate = drpBandRate.Text.ToString();
-            string msef = "AT+BDBAUD={0}\r\n";
-            msef = string.Format(msef, anaBitRate);
-            SendEventArgs se = new SendEventArgs(msef);
+            string bandRate = drpBandRate.Text.ToString();
+            string cmd = "AT+BDBAUD={0}\r\n";
+            cmd = string.Format(cmd, bandRate);
+            SendEventArgs se = new SendEventArgs(cmd);
             se.TipStr = "SHH3SETBAUD";
             RaiseSendEvent(this, se);
         }
