@@ -82,17 +82,17 @@ namespace LandeVio.SubControl
         private void InitBandRate()
         {
             //初始化波特率
-            List<EVDAZAListItem> ss = new List<EVDAZAListItem>();
-            ss.Add(new EVDAZAListItem("9600", 9600));
-            ss.Add(new EVDAZAListItem("19200", 19200));
-            ss.Add(new EVDAZAListItem("38400", 38400));
-            ss.Add(new EVDAZAListItem("57600", 57600));
-            ss.Add(new EVDAZAListItem("115200", 115200));
-            ss.Add(new EVDAZAListItem("230400", 230400));
-            ss.Add(new EVDAZAListItem("460800", 460800));
+            List<EVDAZAListItem> bandList = new List<EVDAZAListItem>();
+            bandList.Add(new EVDAZAListItem("9600", 9600));
+            bandList.Add(new EVDAZAListItem("19200", 19200));
+            bandList.Add(new EVDAZAListItem("38400", 38400));
+            bandList.Add(new EVDAZAListItem("57600", 57600));
+            bandList.Add(new EVDAZAListItem("115200", 115200));
+            bandList.Add(new EVDAZAListItem("230400", 230400));
+            bandList.Add(new EVDAZAListItem("460800", 460800));
 
 
-            Common.AppHelper.BindCombox(drpBandRate, ss, "Value", "Text");
+            Common.AppHelper.BindCombox(drpBandRate, bandList, "Value", "Text");
 
             drpBandRate.Text = "115200";
         }
