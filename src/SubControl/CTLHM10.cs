@@ -143,11 +143,11 @@ namespace LandeVio.SubControl
 
         private void btnSetiBeaconUUID0_Click(object sender, EventArgs e)
         {
-            string t1 = txt0to32.Text.Trim();
-            if (t1.Length == 8)
+            string uuid0to32 = txt0to32.Text.Trim();
+            if (uuid0to32.Length == 8)
             {
-                string st = "AT+IBE0" + t1;
-                SendATCMD(st);
+                string atCMD = "AT+IBE0" + uuid0to32;
+                SendATCMD(atCMD);
             }
             else {
                 MessageBox.Show("Error Data Format!");
@@ -156,11 +156,11 @@ namespace LandeVio.SubControl
 
         private void btnSetiBeaconUUID1_Click(object sender, EventArgs e)
         {
-            string t1 = txt32to48.Text.Trim()+txt48to64.Text.Trim();
-            if (t1.Length == 8)
+            string uuid32to64 = txt32to48.Text.Trim()+txt48to64.Text.Trim();
+            if (uuid32to64.Length == 8)
             {
-                string st = "AT+IBE1" + t1;
-                SendATCMD(st);
+                string atCMD = "AT+IBE1" + uuid32to64;
+                SendATCMD(atCMD);
             }
             else
             {
@@ -169,11 +169,11 @@ namespace LandeVio.SubControl
 
         private void btnSetiBeaconUUID2_Click(object sender, EventArgs e)
         {
-            string t1 = txt64to80.Text.Trim() + txt80to96.Text.Trim();
-            if (t1.Length == 8)
+            string uuid64to96 = txt64to80.Text.Trim() + txt80to96.Text.Trim();
+            if (uuid64to96.Length == 8)
             {
-                string st = "AT+IBE2" + t1;
-                SendATCMD(st);
+                string atCMD = "AT+IBE2" + uuid64to96;
+                SendATCMD(atCMD);
             }
             else
             {
@@ -182,11 +182,11 @@ namespace LandeVio.SubControl
 
         private void btnSetiBeaconUUID3_Click(object sender, EventArgs e)
         {
-            string t1 = txt96to128.Text.Trim();
-            if (t1.Length == 8)
+            string uuid96to128 = txt96to128.Text.Trim();
+            if (uuid96to128.Length == 8)
             {
-                string st = "AT+IBE3" + t1;
-                SendATCMD(st);
+                string atCMD = "AT+IBE3" + uuid96to128;
+                SendATCMD(atCMD);
             }
             else
             {
@@ -210,31 +210,31 @@ namespace LandeVio.SubControl
 
         private void btnSetMajor_Click(object sender, EventArgs e)
         {
-            string taxt = txtMajor.Text.Trim();
-            if (taxt.Length == 4)
+            string major = txtMajor.Text.Trim();
+            if (major.Length == 4)
             {
-                string num = "AT+MARJ0x" + taxt;
-                SendATCMD(num);
+                string atCMD = "AT+MARJ0x" + major;
+                SendATCMD(atCMD);
             }
         }
 
         private void btnsetMinor_Click(object sender, EventArgs e)
         {
-            string taxt = txtMinor.Text.Trim();
-            if (taxt.Length == 4)
+            string minor = txtMinor.Text.Trim();
+            if (minor.Length == 4)
             {
-                string num = "AT+MINO0x" + taxt;
-                SendATCMD(num);
+                string atCMD = "AT+MINO0x" + minor;
+                SendATCMD(atCMD);
             }
         }
 
         private void btnSetMeasuredPower_Click(object sender, EventArgs e)
         {
-            string taxt = txtMeasuredPower.Text.Trim();
-            if (taxt.Length == 2)
+            string value = txtMeasuredPower.Text.Trim();
+            if (value.Length == 2)
             {
-                string num = "AT+MEA" + taxt;
-                SendATCMD(num);
+                string atCMD = "AT+MEA" + value;
+                SendATCMD(atCMD);
             }
         }
 
@@ -246,8 +246,8 @@ namespace LandeVio.SubControl
 
         private void btnSetWorkModel_Click(object sender, EventArgs e)
         {
-            string band = drpWorkModel.SelectedValue.ToString();
-            string cmdString = "AT+ROLE" + band;
+            string model = drpWorkModel.SelectedValue.ToString();
+            string cmdString = "AT+ROLE" + model;
             SendEventArgs arg = new SendEventArgs(cmdString);
             this.RaiseSendEvent(this, arg);
         }
