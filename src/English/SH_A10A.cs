@@ -213,11 +213,11 @@ namespace LandeVio.English
 
         private void btnSetiBeaconUUID1_Click(object sender, EventArgs e)
         {
-            string uuid0to32 = this.txt32to48.Text.Trim()+this.txt48to64.Text.Trim();
+            string uuid32to64 = this.txt32to48.Text.Trim()+this.txt48to64.Text.Trim();
 
-            if (uuid0to32.Length == 8)
+            if (uuid32to64.Length == 8)
             {
-                string atCMD = "AT+IBE1" + uuid0to32;
+                string atCMD = "AT+IBE1" + uuid32to64;
                 SendATCMD(atCMD);
             }
             else
@@ -233,11 +233,11 @@ namespace LandeVio.English
 
         private void btnSetiBeaconUUID2_Click(object sender, EventArgs e)
         {
-            string uuid0to32 = this.txt64to80.Text.Trim() +this.txt80to96.Text.Trim();
+            string uuid64to96 = this.txt64to80.Text.Trim() +this.txt80to96.Text.Trim();
 
-            if (uuid0to32.Length == 8)
+            if (uuid64to96.Length == 8)
             {
-                string atCMD = "AT+IBE2" + uuid0to32;
+                string atCMD = "AT+IBE2" + uuid64to96;
                 SendATCMD(atCMD);
             }
             else
@@ -253,11 +253,11 @@ namespace LandeVio.English
 
         private void btnSetiBeaconUUID3_Click(object sender, EventArgs e)
         {
-            string uuid0to32 = this.txt96to128.Text.Trim();
+            string uuid96to128 = this.txt96to128.Text.Trim();
 
-            if (uuid0to32.Length == 8)
+            if (uuid96to128.Length == 8)
             {
-                string atCMD = "AT+IBE3" + uuid0to32;
+                string atCMD = "AT+IBE3" + uuid96to128;
                 SendATCMD(atCMD);
             }
             else
@@ -324,8 +324,8 @@ namespace LandeVio.English
 
         private void btnSettingSpan_Click(object sender, EventArgs e)
         {
-            string power =this.drpADSpan.SelectedValue.ToString();
-            string atCMD="AT+ADVI"+power;
+            string span =this.drpADSpan.SelectedValue.ToString();
+            string atCMD="AT+ADVI"+span;
             SendATCMD(atCMD);
         }
 
