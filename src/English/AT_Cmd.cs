@@ -41,16 +41,16 @@ namespace LandeVio.English
 
         private void btnSendAsciiString_Click(object sender, EventArgs e)
         {
-            string sHexDataStr = txtSendStringData.Text.Trim().ToUpper();
-            if (DataCheck.IsNullString(sHexDataStr))
+            string sAsciiDataStr = txtSendStringData.Text.Trim().ToUpper();
+            if (DataCheck.IsNullString(sAsciiDataStr))
             {
                 return;
             }
             if (chkAddNewLine1.Checked)
             {
-                sHexDataStr += "\r\n";
+                sAsciiDataStr += "\r\n";
             }
-            SendEventArgs sea = new SendEventArgs(sHexDataStr);
+            SendEventArgs sea = new SendEventArgs(sAsciiDataStr);
             this.RaiseSendEvent(this, sea);
         }
 

@@ -54,11 +54,11 @@ namespace LandeVio.SubControl
 
 		private void btnReadSocFlash_Click(object sender, EventArgs e)
 		{
-			string begin = this.txtFlashPage.Text.Trim();
+			string page = this.txtFlashPage.Text.Trim();
 			string startAddress = this.txtReadStartAddress.Text.Trim();
 			string readLength = this.txtReadLength.Text.Trim();
 
-			if (DataCheck.IsNullString(begin))
+			if (DataCheck.IsNullString(page))
 			{
 				return;
 			}
@@ -75,7 +75,7 @@ namespace LandeVio.SubControl
 			pars.AddParam("5");
 			pars.AddParam(startAddress);
 			pars.AddParam(readLength);
-			pars.AddParam(begin);
+			pars.AddParam(page);
 			CCmdInfo cmd = ParserFactory.GetProcessor().GetEncoder(DownCmdType.TYPE_6, pars);
 			SendEventArgs e1 = new SendEventArgs(cmd.CmdData);
 			this.RaiseSendEvent(this, e1);
