@@ -338,11 +338,7 @@ namespace LandeVio
         void myPort_OnNewMessageReceived(MessageArgs args)
         {
             byte[] reciveStr = args.MessageData;
-            string logStr = string.Empty;
-
-
-
-            logStr = "Receive:" + System.Text.Encoding.Default.GetString(reciveStr);
+            string logStr = "Receive:" + System.Text.Encoding.Default.GetString(reciveStr);
             MainLogger.Debug(logStr);
 
             txtConsole.WriteInfo(logStr);
@@ -356,11 +352,6 @@ namespace LandeVio
         {
             bool isParser = false;
             string sourceStr = ByteHelper.BinToHex(data);
-            string curSr = string.Empty;
-            if (sourceStr.Length > 12)
-            {
-                curSr = sourceStr.Substring(0, 12);
-            }
             //040E040127FC00
             if (sourceStr == "040E040127FC00")
             {

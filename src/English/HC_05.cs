@@ -136,7 +136,7 @@ namespace LandeVio.English {
         /// <param name="sender"></param>
         /// <param name="e"></param>
         private void btnWriteBandRate_Click(object sender, EventArgs e) {
-            string strBandRate = drpBandRate.Text.ToString();
+            string strBandRate = drpBandRate.Text;
             string sendCommand = "AT+UART={0},0,0\r\n";
             sendCommand = string.Format(sendCommand, strBandRate);
             var args = new SendEventArgs(sendCommand);

@@ -39,11 +39,9 @@ namespace LandeVio.SubControl
 
             //设置命令
             string cmd = "AT+BDNAME={0}\r\n";
-            string newName;
             if (chk10HEX.Checked || chk16HEX.Checked)
             {
-                newName = name + txtBluetoothName2.Text.Trim();
-                cmd = string.Format(cmd, newName);
+                cmd = string.Format(cmd, name + txtBluetoothName2.Text.Trim());
             }
             else
             {
@@ -100,7 +98,7 @@ namespace LandeVio.SubControl
         //设置波特率
         private void btnWriteBandRate_Click(object sender, EventArgs e)
         {
-            string bandRate = drpBandRate.Text.ToString();
+            string bandRate = drpBandRate.Text;
 
 
             string cmd = "AT+BDBAUD={0}\r\n";

@@ -327,7 +327,7 @@ namespace LandeVio.SubControl
         {
             this.txtTcpData.Text = "*abcdefghijklmnopqrstuvwxyz12345678#";
             this.txtIp.Text = Settings.Default.LastIp;
-            this.txtPort.Text = Settings.Default.LastPort.ToString();
+            this.txtPort.Text = Settings.Default.LastPort;
         }
 
         private void btnSetTcpSpan_Click(object sender, EventArgs e)

@@ -232,7 +232,7 @@ namespace LandeVio.SubControl
 		private void CtlFlash_Load(object sender, EventArgs e)
 		{
 			this.txtIp.Text = Properties.Settings.Default.LastIp;
-			this.txtPort.Text = Properties.Settings.Default.LastPort.ToString();
+			this.txtPort.Text = Properties.Settings.Default.LastPort;
 		}
 
 		protected override void Dispose(bool disposing)

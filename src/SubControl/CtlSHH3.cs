@@ -86,7 +86,7 @@ namespace LandeVio.SubControl
         #region 设置蓝牙波特率
         private void btnWriteBandRate_Click(object sender, EventArgs e)
         {
-            string bandRate = drpBandRate.Text.ToString();
+            string bandRate = drpBandRate.Text;
             string cmd = "AT+BDBAUD={0}\r\n";
             cmd = string.Format(cmd, bandRate);
             SendEventArgs se = new SendEventArgs(cmd);
@@ -165,9 +165,8 @@ namespace LandeVio.SubControl
             }
             if (chkAuto.Checked)
             {
-                int sendIntrval = 1000;
                 sendTimer = new System.Windows.Forms.Timer(components);
-                sendTimer.Interval = sendIntrval;
+                sendTimer.Interval = 1000;
                 sendTimer.Tick += new EventHandler(sendTimer_Tick);
                 sendTimer.Start();
                 return;
@@ -316,9 +315,8 @@ namespace LandeVio.SubControl
         {
             if (chkAutoSetBaud.Checked)
             {
-                int sendIntrval = 1000;
                 sendBaudTime = new System.Windows.Forms.Timer(components);
-                sendBaudTime.Interval = sendIntrval;
+                sendBaudTime.Interval = 1000;
                 sendBaudTime.Tick += new EventHandler(sendBaudTime_Tick);
                 sendBaudTime.Start();
                 return;
@@ -335,7 +333,7 @@ namespace LandeVio.SubControl
 
         private void sendBaudTime_Tick(object sender, EventArgs e)
         {
-            string bandRate = drpBandRate.Text.ToString();
+            string bandRate = drpBandRate.Text;
             string cmd = "AT+BDBAUD={0}\r\n";
             cmd = string.Format(cmd, bandRate);
             SendEventArgs se = new SendEventArgs(cmd);
