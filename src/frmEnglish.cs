@@ -337,8 +337,8 @@ namespace LandeVio
         //串口数据处理
         void myPort_OnNewMessageReceived(MessageArgs args)
         {
-            byte[] reciveStr = args.MessageData;
-            string logStr = "Receive:" + System.Text.Encoding.Default.GetString(reciveStr);
+            byte[] receiveData = args.MessageData;
+            string logStr = "Receive:" + System.Text.Encoding.Default.GetString(receiveData);
             MainLogger.Debug(logStr);
 
             txtConsole.WriteInfo(logStr);
