@@ -425,10 +425,10 @@ namespace LandeVio.SubControl
             Button btn = (Button)sender;
             if (btn != null)
             {
-                var no = btn.Name;
-                if (no[3] == 'Q')
+                var btnName = btn.Name;
+                if (btnName[3] == 'Q')
                 {
-                    var num = no.Substring(4);
+                    var num = btnName.Substring(4);
                     var atCmd = string.Format("AT+{0}?\r\n", num);
                     SendATCMD(atCmd);
                 }
@@ -440,10 +440,10 @@ namespace LandeVio.SubControl
             Button btn = (Button)sender;
             if (btn != null)
             {
-                var no = btn.Name;
-                if (no[3] == 'S')
+                var btnName = btn.Name;
+                if (btnName[3] == 'S')
                 {
-                    var num = no.Substring(4);
+                    var num = btnName.Substring(4);
                     var val= FindTextValueByNo(num);
                     var atCmd = string.Format("AT+{0}={1}\r\n", num,val);
                     SendATCMD(atCmd);
