@@ -16,13 +16,12 @@ namespace LandeVio.Common
         /// <returns></returns>
         public static bool IsNullString(string str)
         {
-            bool rbkResult = false;
             if (string.IsNullOrEmpty(str.Trim()))
             {
                 MessageBox.Show("请先填写数据!");
                 return true;
             }
-            return rbkResult;
+            return false;
         }
         #endregion
     }
