@@ -125,7 +125,7 @@ namespace LandeVio.SubControl
                 return;
             }
 
-            string asciiString = Encoding.Default.GetString(ByteHelper.HexToBin(data));
+            string asciiString = Encoding.Default.GetString(ByteHelper.HexToBin(data.Replace(" ","")));
             txtSendStringData.Text = asciiString;
         }
 
@@ -145,6 +145,11 @@ namespace LandeVio.SubControl
                     span = Convert.ToInt32(txtSendSpan.Text.Trim());
                 }
                 catch (Exception)
+                {
+                    MessageBox.Show("请输入正确的时间间隔!");
+                    return;
+                }
+                if (span <= 0)
                 {
                     MessageBox.Show("请输入正确的时间间隔!");
                     return;
@@ -252,7 +257,12 @@ namespace LandeVio.SubControl
         /// <param name="e"></param>
         private void btnGenData_Click(object sender, EventArgs e)
         {
-            int Count = Convert.ToInt32(txtDataCount.Text.Trim());
+            int Count;
+            if (!int.TryParse(txtDataCount.Text.Trim(), out Count))
+            {
+                MessageBox.Show("请输入正确的数据个数!");
+                return;
+            }
 
             string items = string.Empty;
             for (int i = 0; i < Count; i++)
