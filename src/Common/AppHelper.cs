@@ -20,7 +20,7 @@ namespace LandeVio.Common
             try
             {
                 int value=Convert.ToInt32(oText);
-                return true;
+                return char.IsDigit(oText[0]);
             }
             catch 
             {

@@ -177,7 +177,7 @@ namespace LandeVio.English {
         private bool IsNumberic(string oText) {
             try {
                 int value = Convert.ToInt32(oText);
-                return true;
+                return char.IsDigit(oText[0]);
             } catch {
                 return false;
             }

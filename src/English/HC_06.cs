@@ -131,7 +131,7 @@ namespace LandeVio.English
             try
             {
                 int number = Convert.ToInt32(oText);
-                return true;
+                return char.IsDigit(oText[0]);
             }
             catch
             {
