@@ -630,6 +630,7 @@ namespace LandeVio.English
             string cmd = "AT+EDSPOWER={0}\r\n";
             cmd = string.Format(cmd, str);
             var dataEvent = new SubControl.SendEventArgs(cmd);
+            RaiseSendEvent(this, dataEvent);
         }
 
         #region iBeacon
