@@ -202,6 +202,11 @@ namespace LandeVio.SubControl
             string pin = txtPin .Text.Trim();
             if(chkPWDWithNO.Enabled && chkPWDWithNO.Checked)
             {
+                if(!AppHelper.IsNumberic(pin))
+                {
+                    MessageBox.Show("配对密码固定为数字!");
+                    return;
+                }
                 if(Convert.ToInt32(pin)<1000)
                 {
                     MessageBox.Show("4位密码的第一个字符不能是0");
