@@ -137,7 +137,8 @@ namespace LandeVio.SubControl
         private string GetMyFormatString(string source,int len)
         {
             byte[] bytTmp=new byte[16];//初始化十六个0        
-            Array.Copy(System.Text.Encoding.Default.GetBytes(source), bytTmp, source.Length);
+            byte[] bytSource = System.Text.Encoding.Default.GetBytes(source);
+            Array.Copy(bytSource, bytTmp, Math.Min(bytSource.Length, bytTmp.Length));
             return ByteHelper.BinToHex(bytTmp);
         }
 
