@@ -109,11 +109,6 @@ namespace LandeVio.SubControl
         //查询信号值
         private void btnQueryNetSingalValue_Click(object sender, EventArgs e)
         {
-            string index = this.txtSmsIndex.Text.Trim();//短信索引
-            if (LandeVio.Common.DataCheck.IsNullString(index))
-            {
-                return;
-            }
             ParamCollection pc = new ParamCollection();
             pc.AddParam("5");
             pc.AddParam("0");//保留
