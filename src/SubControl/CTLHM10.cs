@@ -242,6 +242,7 @@ namespace LandeVio.SubControl
         {
             frmEnglish frm = new frmEnglish();
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void btnSetWorkModel_Click(object sender, EventArgs e)
