@@ -28,7 +28,7 @@ namespace LandeVio
             //当检测到有新设备插入/拔出时
             if (m.Msg == 0x0219)
             {
-                if (m.WParam.ToInt32() == 0x8004)        //设备拔出     
+                if (m.WParam.ToInt32() == 0x8004 && (myPort == null || Array.IndexOf(SerialPort.GetPortNames(), drpPortList.Text.Trim()) < 0))        //设备拔出     
                 {
                     DoCloseJob();
                 }
