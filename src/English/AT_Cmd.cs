@@ -61,6 +61,11 @@ namespace LandeVio.English
             {
                 return;
             }
+            if (!ByteHelper.IsHexadecimal(sHexDataStr))
+            {
+                MessageBox.Show(this, "HEX data must be hexadecimal bytes, such as 41 54 !");
+                return;
+            }
             if (chkAddNewLine2.Checked)
             {
                 sHexDataStr += "0D0A";

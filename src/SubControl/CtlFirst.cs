@@ -55,6 +55,11 @@ namespace LandeVio.SubControl
             {
                 return;
             }
+            if (!ByteHelper.IsHexadecimal(data))
+            {
+                MessageBox.Show("不是正确的16进制格式!");
+                return;
+            }
 
             if (chkAddNewLine2.Checked)
             {
@@ -124,6 +129,11 @@ namespace LandeVio.SubControl
             {
                 return;
             }
+            if (!ByteHelper.IsHexadecimal(data))
+            {
+                MessageBox.Show("不是正确的16进制格式!");
+                return;
+            }
 
             string asciiString = Encoding.Default.GetString(ByteHelper.HexToBin(data.Replace(" ","")));
             txtSendStringData.Text = asciiString;
@@ -188,6 +198,12 @@ namespace LandeVio.SubControl
 
             if (Common.DataCheck.IsNullString(data))
             {
+                return;
+            }
+            if (!ByteHelper.IsHexadecimal(data))
+            {
+                chkAutoSend.Checked = false;
+                MessageBox.Show("不是正确的16进制格式!");
                 return;
             }
 

@@ -170,6 +170,9 @@ namespace LandeVio.Tests
 
                 MainWindow.SetText(ctl, "txtCommandHex", "01 0G");
                 MainWindow.AssertRefuses(ctl, "btnGetCheckSum", "不是正确的16进制格式!");
+                MainWindow.SetText(ctl, "txtSendHexData", "01 0G");
+                MainWindow.AssertRefuses(ctl, "btnSendHexData", "不是正确的16进制格式!");
+                MainWindow.AssertRefuses(ctl, "btnConvertToAscii", "不是正确的16进制格式!");
             }
         }
 
@@ -189,6 +192,12 @@ namespace LandeVio.Tests
                 MainWindow.Find<CheckBox>(ctl, "chkAutoSend").Checked = false;
                 Assert.Equal(3, most);
                 Assert.All(sent, c => Assert.Equal("123", c));
+
+                CheckBox auto = MainWindow.Find<CheckBox>(ctl, "chkAutoSend");
+                MainWindow.Find<RadioButton>(ctl, "radioHEX").Checked = true;
+                MainWindow.SetText(ctl, "txtSendHexData", "0G");
+                Assert.Equal("不是正确的16进制格式!", MainWindow.MessageShownBy(() => { auto.Checked = true; MainWindow.PumpUntil(() => !auto.Checked, 2000); }));
+                Assert.False(auto.Checked);
             }
         }
 

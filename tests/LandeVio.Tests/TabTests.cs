@@ -46,6 +46,8 @@ namespace LandeVio.Tests
 
                 MainWindow.SetText(ctl, "txtSendStringData", "  ");
                 MainWindow.AssertRefuses(ctl, "btnSendAsciiString", "请先填写数据!");
+                MainWindow.SetText(ctl, "txtSendHexData", "41 5G");
+                MainWindow.AssertRefuses(ctl, "btnSendHexData", "HEX data must be hexadecimal bytes, such as 41 54 !");
             }
         }
 
